@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -473,6 +474,54 @@ namespace 繁简批量转换器
 			}
 		}
 
+
+		internal void EnumFile(string path)
+		{
+			foreach (string file in Directory.GetFiles(path, "*", SearchOption.AllDirectories))
+				AddFile(file);
+		}
+
+		private void AddFile(string path)
+		{
+			ListView1.Items.Add(Conversions.ToString(ListView1.Items.Count + 1)).SubItems.Add(path);
+		}
+
+		private void Button4_Click(object sender, EventArgs e)
+		{
+			var dialog = new OpenFileDialog();
+			dialog.Multiselect = true;
+			if (dialog.ShowDialog() == DialogResult.OK)
+			{
+				foreach (string file in dialog.FileNames)
+					AddFile(file);
+			}
+		}
+
+		// Reads the file in the 源文件编码 and converts its text as 转换后编码 asks.
+		private string ConvertFile(string path)
+		{
+			string text = ((System.Text.Encoding)(ComboBox1.SelectedIndex == 0 ? GB2312 : BIG5)).GetString(File.ReadAllBytes(path));
+			return ComboBox2.SelectedIndex == 0 ? 繁简对照表.ToSimplified(text) : 繁简对照表.ToTraditional(text);
+		}
+
+		private void Button5_Click(object sender, EventArgs e)
+		{
+			var target = (System.Text.Encoding)(new object[] { GB2312, GBK, BIG5 })[ComboBox2.SelectedIndex];
+			foreach (ListViewItem item in ListView1.Items)
+			{
+				string path = item.SubItems[1].Text;
+				if (CheckBox1.Checked)
+					File.Copy(path, path + ".bak", true);
+				File.WriteAllBytes(path, target.GetBytes(ConvertFile(path)));
+			}
+			MessageBox.Show("转换完成！", Text);
+		}
+
+		private void Button7_Click(object sender, EventArgs e)
+		{
+			if (ListView1.SelectedItems.Count > 0)
+				MessageBox.Show(ConvertFile(ListView1.SelectedItems[0].SubItems[1].Text), "转换预览");
+		}
 
 		private void frmMain_Load(object sender, EventArgs e)
 		{
