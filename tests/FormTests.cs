@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -27,9 +28,9 @@ namespace 繁简批量转换器.Tests
 		}
 
 		// Runs click; each modal dialog that opens meanwhile is handed to close, which must close it. Returns those dialogs.
-		static System.Collections.Generic.List<Form> WithDialogs(Action click, Action<Form> close)
+		static List<Form> WithDialogs(Action click, Action<Form> close)
 		{
-			var dialogs = new System.Collections.Generic.List<Form>();
+			var dialogs = new List<Form>();
 			var timer = new Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
 			{
@@ -45,7 +46,7 @@ namespace 繁简批量转换器.Tests
 			return dialogs;
 		}
 
-		static System.Collections.Generic.List<Form> Accept(Action click)
+		static List<Form> Accept(Action click)
 		{
 			return WithDialogs(click, f => ((Button)f.AcceptButton).PerformClick());
 		}
@@ -165,7 +166,7 @@ namespace 繁简批量转换器.Tests
 			Assert.Equal(bytes, File.ReadAllBytes(path));
 		}
 
-		static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
+		static IEnumerable<Control> Controls(Control parent)
 		{
 			return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
 		}
