@@ -458,9 +458,9 @@ namespace 繁简批量转换器
 				}
 			}
 		}
-		private object BIG5;
-		private object GB2312;
-		private object GBK;
+		private System.Text.Encoding BIG5;
+		private System.Text.Encoding GB2312;
+		private System.Text.Encoding GBK;
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
@@ -500,13 +500,13 @@ namespace 繁简批量转换器
 		// Reads the file in the 源文件编码 and converts its text as 转换后编码 asks.
 		private string ConvertFile(string path)
 		{
-			string text = ((System.Text.Encoding)(ComboBox1.SelectedIndex == 0 ? GB2312 : BIG5)).GetString(File.ReadAllBytes(path));
+			string text = (ComboBox1.SelectedIndex == 0 ? GB2312 : BIG5).GetString(File.ReadAllBytes(path));
 			return ComboBox2.SelectedIndex == 0 ? 繁简对照表.ToSimplified(text) : 繁简对照表.ToTraditional(text);
 		}
 
 		private void Button5_Click(object sender, EventArgs e)
 		{
-			var target = (System.Text.Encoding)(new object[] { GB2312, GBK, BIG5 })[ComboBox2.SelectedIndex];
+			var target = new[] { GB2312, GBK, BIG5 }[ComboBox2.SelectedIndex];
 			foreach (ListViewItem item in ListView1.Items)
 			{
 				string path = item.SubItems[1].Text;
