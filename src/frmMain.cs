@@ -1,11 +1,9 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace 繁简批量转换器
@@ -16,7 +14,6 @@ namespace 繁简批量转换器
 		public frmMain()
 		{
 			Load += frmMain_Load;
-			__ENCList.Add(new WeakReference(this));
 			BIG5 = System.Text.Encoding.GetEncoding("big5");
 			GB2312 = System.Text.Encoding.GetEncoding("gb2312");
 			GBK = System.Text.Encoding.GetEncoding("gbk");
@@ -597,8 +594,6 @@ namespace 繁简批量转换器
 		{
 			Button7_Click(sender, e);
 		}
-
-		private static ArrayList __ENCList = new ArrayList();
 
 		[System.Diagnostics.DebuggerNonUserCode()]
 		protected override void Dispose(bool disposing)
