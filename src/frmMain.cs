@@ -462,13 +462,8 @@ namespace 繁简批量转换器
 		private void Button1_Click(object sender, EventArgs e)
 		{
 			var dialog = new FolderBrowserDialog();
-			if (dialog.ShowDialog() == DialogResult.Cancel)
-			{
-			}
-			else
-			{
+			if (dialog.ShowDialog() != DialogResult.Cancel)
 				EnumFile(dialog.SelectedPath);
-			}
 		}
 
 
@@ -529,13 +524,10 @@ namespace 繁简批量转换器
 
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			int first = 1;
 			int selectedCount = ListView1.SelectedItems.Count;
-			for (int i = first; i <= selectedCount; i++)
+			for (int i = 1; i <= selectedCount; i++)
 				ListView1.SelectedItems[0].Remove();
-			int start = 0;
-			int last = ListView1.Items.Count - 1;
-			for (int i = start; i <= last; i++)
+			for (int i = 0; i < ListView1.Items.Count; i++)
 				ListView1.Items[i].Text = Conversions.ToString(i + 1);
 		}
 
