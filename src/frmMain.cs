@@ -403,12 +403,12 @@ namespace 繁简批量转换器
 			{
 				if (_帮助ToolStripMenuItem != null)
 				{
-					_帮助ToolStripMenuItem.Click -= 帮助ToolStripMenuItem_Click_1;
+					_帮助ToolStripMenuItem.Click -= 帮助ToolStripMenuItem_Click;
 				}
 				_帮助ToolStripMenuItem = value;
 				if (_帮助ToolStripMenuItem != null)
 				{
-					_帮助ToolStripMenuItem.Click += 帮助ToolStripMenuItem_Click_1;
+					_帮助ToolStripMenuItem.Click += 帮助ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -577,7 +577,7 @@ namespace 繁简批量转换器
 			Button5_Click(sender, e);
 		}
 
-		private void 帮助ToolStripMenuItem_Click_1(object sender, EventArgs e)
+		private void 帮助ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Button6_Click(sender, e);
 		}
