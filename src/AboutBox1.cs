@@ -108,7 +108,7 @@ namespace 繁简批量转换器
 			Controls.Add(Label2);
 			Controls.Add(Label3);
 			Controls.Add(OKButton);
-			Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = false;
 			MinimizeBox = false;

@@ -626,7 +626,7 @@ namespace 繁简批量转换器
 			SuspendLayout();
 			//Button1
 			Button1.Cursor = Cursors.Hand;
-			Button1.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Button1.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Button1.Location = new Point(97, 265);
 			Button1.Name = "Button1";
 			Button1.Size = new Size(79, 28);
@@ -634,13 +634,13 @@ namespace 繁简批量转换器
 			Button1.Text = "添加目录";
 			Button1.UseVisualStyleBackColor = true;
 			//ListView1
-			ListView1.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			ListView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			ListView1.BorderStyle = BorderStyle.FixedSingle;
 			ListView1.Columns.AddRange(new ColumnHeader[] {
 				this.ColumnHeader1,
 				this.ColumnHeader2
 			});
-			ListView1.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			ListView1.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			ListView1.FullRowSelect = true;
 			ListView1.GridLines = true;
 			ListView1.Location = new Point(12, 12);
@@ -657,7 +657,7 @@ namespace 繁简批量转换器
 			ColumnHeader2.Width = 430;
 			//Button2
 			Button2.Cursor = Cursors.Hand;
-			Button2.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Button2.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Button2.Location = new Point(182, 265);
 			Button2.Name = "Button2";
 			Button2.Size = new Size(79, 28);
@@ -666,7 +666,7 @@ namespace 繁简批量转换器
 			Button2.UseVisualStyleBackColor = true;
 			//Button3
 			Button3.Cursor = Cursors.Hand;
-			Button3.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Button3.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Button3.Location = new Point(267, 265);
 			Button3.Name = "Button3";
 			Button3.Size = new Size(79, 28);
@@ -675,7 +675,7 @@ namespace 繁简批量转换器
 			Button3.UseVisualStyleBackColor = true;
 			//Button4
 			Button4.Cursor = Cursors.Hand;
-			Button4.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Button4.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Button4.Location = new Point(12, 265);
 			Button4.Name = "Button4";
 			Button4.Size = new Size(79, 28);
@@ -684,7 +684,7 @@ namespace 繁简批量转换器
 			Button4.UseVisualStyleBackColor = true;
 			//Button5
 			Button5.Cursor = Cursors.Hand;
-			Button5.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Button5.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Button5.Location = new Point(435, 265);
 			Button5.Name = "Button5";
 			Button5.Size = new Size(79, 28);
@@ -789,7 +789,7 @@ namespace 繁简批量转换器
 			预览ToolStripMenuItem.Text = "预览（双击）";
 			//Button7
 			Button7.Cursor = Cursors.Hand;
-			Button7.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Button7.Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Button7.Location = new Point(350, 265);
 			Button7.Name = "Button7";
 			Button7.Size = new Size(79, 28);
@@ -813,7 +813,7 @@ namespace 繁简批量转换器
 			Controls.Add(Label1);
 			Controls.Add(Button2);
 			Controls.Add(Button1);
-			Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			FormBorderStyle = FormBorderStyle.FixedSingle;
 			Icon = (Icon)resources.GetObject("$this.Icon");
 			MaximizeBox = false;
