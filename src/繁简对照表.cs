@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace 繁简批量转换器
 {
 	// Simplified/Traditional character pairs from Unihan's kTraditionalVariant field: every pair whose
@@ -90,7 +92,7 @@ namespace 繁简批量转换器
 			+ "鴇鴆鴣鶇鸕鴨鴦鴟鴝鴛鴕鷥鷙鴯鴰鵂鴿鸞鴻鵓鸝鵑鵠鵝鵒鷳鵜鵡鵲鵪鵯鵬鶉鶘鶚鶻鶩鷂鶼鶴鸚鷓鷚鷯鷦鷲鷸鷺鷹鸛鹺麥麩黃黌黷黲黽黿鼉"
 			+ "鞀鼴齊齏齒齔齟齡齙齠齜齦齬齪齲齷龍龔龕龜";
 
-		private static readonly System.Collections.Generic.Dictionary<char, char> 到繁体 = Pairs(简体, 繁体), 到简体 = Pairs(繁体, 简体);
+		private static readonly Dictionary<char, char> 到繁体 = Pairs(简体, 繁体), 到简体 = Pairs(繁体, 简体);
 
 		internal static string ToTraditional(string text)
 		{
@@ -103,16 +105,16 @@ namespace 繁简批量转换器
 		}
 
 		// Each character of from takes its first pair in the table.
-		private static System.Collections.Generic.Dictionary<char, char> Pairs(string from, string to)
+		private static Dictionary<char, char> Pairs(string from, string to)
 		{
-			var pairs = new System.Collections.Generic.Dictionary<char, char>();
+			var pairs = new Dictionary<char, char>();
 			for (int i = from.Length - 1; i >= 0; i--)
 				pairs[from[i]] = to[i];
 			return pairs;
 		}
 
 		// A character that the table lacks stays as it is.
-		private static string Map(string text, System.Collections.Generic.Dictionary<char, char> pairs)
+		private static string Map(string text, Dictionary<char, char> pairs)
 		{
 			char[] chars = text.ToCharArray();
 			for (int i = 0; i < chars.Length; i++)
