@@ -1,6 +1,6 @@
 namespace 繁简批量转换器.My
 {
-	// The Visual Basic default-form accessor that the converted code still calls.
+	// Visual Basic's default-form accessor (My.Forms), through which 帮助 opens AboutBox1.
 	internal static class MyProject
 	{
 		internal static class Forms
